@@ -1,0 +1,49 @@
+using System.Linq;
+using Android.Content;
+using Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.Exceptions;
+using Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.Remoteloader;
+using Xrkit.StandIn;
+using Xunit;
+
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+namespace Galvorio.Torrelio.Xrkitsdk.Tests {
+
+	public class FeatureTests {
+
+		[Fact]
+		public void IsXrKitExistFollowsTheInstalledService ()
+		{
+			var context = new Context ();
+			Assert.True (XrKitFeatureFactory.IsXrKitExist (context));
+			Device.ServiceInstalled = false;
+			try {
+				Assert.False (XrKitFeatureFactory.IsXrKitExist (context));
+			} finally {
+				Device.ServiceInstalled = true;
+			}
+		}
+
+		[Fact]
+		public void CreateWithoutTheServiceThrowsNotAvailable ()
+		{
+			Device.ServiceInstalled = false;
+			try {
+				Assert.Throws<XrkitUnavailableXrkitNotAvailableException> (() => XrKitFeatureFactory.CreateXrKitFeature (new Context ()));
+			} finally {
+				Device.ServiceInstalled = true;
+			}
+		}
+
+		[Fact]
+		public void ReleasedFeatureRefusesCalls ()
+		{
+			var feature = XrKitFeatureFactory.CreateXrKitFeature (new Context ());
+			Assert.Equal ("IXrKitFeatureInvoker", feature.GetType ().Name);
+			var made = Device.Features.Last ();
+			XrKitFeatureFactory.ReleaseFeature (feature);
+			Assert.True (made.Released);
+			Assert.Throws<XrKitFatalException> (() => feature.SetFeatureEventListener (null));
+		}
+	}
+}
