@@ -520,6 +520,436 @@ namespace Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IXrKitFeature", typeof (IXrKitFeatureInvoker));
 	}
+
+	[global::Android.Runtime.Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel", DoNotGenerateAcw=true)]
+	internal class IModelInvoker : global::Java.Lang.Object, IModel {
+		nint class_ref;
+		static Delegate cb_getTag;
+		IntPtr id_getTag;
+
+		static IntPtr java_class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.galvorio.featurelayer.sharedfeature.xrkit.sdk.IModel"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IModelInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate GetGetTagHandler ()
+		{
+			if (cb_getTag == null)
+				cb_getTag = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetTag);
+			return cb_getTag;
+		}
+
+		static IntPtr n_GetTag (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Tag);
+		}
+
+		public unsafe global::Java.Lang.Object Tag {
+			get {
+				if (id_getTag == IntPtr.Zero)
+					id_getTag = JNIEnv.GetMethodID (class_ref, "getTag", "()Ljava/lang/Object;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getTag), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel", typeof (IModelInvoker));
+	}
+
+	[global::Android.Runtime.Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArSceneView", DoNotGenerateAcw=true)]
+	internal class IArSceneViewInvoker : global::Java.Lang.Object, IArSceneView {
+		nint class_ref;
+		static Delegate cb_destroy;
+		IntPtr id_destroy;
+		static Delegate cb_loadModel_Ljava_lang_String_Ljava_lang_Object_;
+		IntPtr id_loadModel_Ljava_lang_String_Ljava_lang_Object_;
+		static Delegate cb_pause;
+		IntPtr id_pause;
+		static Delegate cb_removeModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_;
+		IntPtr id_removeModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_;
+		static Delegate cb_resume;
+		IntPtr id_resume;
+		static Delegate cb_setArMode_Z;
+		IntPtr id_setArMode_Z;
+		static Delegate cb_setBackground_Ljava_lang_String_;
+		IntPtr id_setBackground_Ljava_lang_String_;
+		static Delegate cb_setModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_;
+		IntPtr id_setModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_;
+		static Delegate cb_setPlaneVisible_Z;
+		IntPtr id_setPlaneVisible_Z;
+		static Delegate cb_getAllLoadedModels;
+		IntPtr id_getAllLoadedModels;
+		static Delegate cb_getSelectedModel;
+		IntPtr id_getSelectedModel;
+		static Delegate cb_getView;
+		IntPtr id_getView;
+
+		static IntPtr java_class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.galvorio.featurelayer.sharedfeature.xrkit.sdk.IArSceneView"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IArSceneViewInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate GetDestroyHandler ()
+		{
+			if (cb_destroy == null)
+				cb_destroy = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Destroy);
+			return cb_destroy;
+		}
+
+		static void n_Destroy (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Destroy ();
+		}
+
+		public unsafe void Destroy ()
+		{
+			if (id_destroy == IntPtr.Zero)
+				id_destroy = JNIEnv.GetMethodID (class_ref, "destroy", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_destroy);
+		}
+
+		static Delegate GetLoadModel_Ljava_lang_String_Ljava_lang_Object_Handler ()
+		{
+			if (cb_loadModel_Ljava_lang_String_Ljava_lang_Object_ == null)
+				cb_loadModel_Ljava_lang_String_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_LoadModel_Ljava_lang_String_Ljava_lang_Object_);
+			return cb_loadModel_Ljava_lang_String_Ljava_lang_Object_;
+		}
+
+		static void n_LoadModel_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.LoadModel (p0, p1);
+		}
+
+		public unsafe void LoadModel (string p0, global::Java.Lang.Object p1)
+		{
+			if (id_loadModel_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+				id_loadModel_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "loadModel", "(Ljava/lang/String;Ljava/lang/Object;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_loadModel_Ljava_lang_String_Ljava_lang_Object_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate GetPauseHandler ()
+		{
+			if (cb_pause == null)
+				cb_pause = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Pause);
+			return cb_pause;
+		}
+
+		static void n_Pause (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Pause ();
+		}
+
+		public unsafe void Pause ()
+		{
+			if (id_pause == IntPtr.Zero)
+				id_pause = JNIEnv.GetMethodID (class_ref, "pause", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_pause);
+		}
+
+		static Delegate GetRemoveModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_Handler ()
+		{
+			if (cb_removeModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_ == null)
+				cb_removeModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_);
+			return cb_removeModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_;
+		}
+
+		static void n_RemoveModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.RemoveModel (p0);
+		}
+
+		public unsafe void RemoveModel (global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel p0)
+		{
+			if (id_removeModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_ == IntPtr.Zero)
+				id_removeModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_ = JNIEnv.GetMethodID (class_ref, "removeModel", "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_removeModel_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModel_, __args);
+		}
+
+		static Delegate GetResumeHandler ()
+		{
+			if (cb_resume == null)
+				cb_resume = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Resume);
+			return cb_resume;
+		}
+
+		static void n_Resume (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Resume ();
+		}
+
+		public unsafe void Resume ()
+		{
+			if (id_resume == IntPtr.Zero)
+				id_resume = JNIEnv.GetMethodID (class_ref, "resume", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_resume);
+		}
+
+		static Delegate GetSetArMode_ZHandler ()
+		{
+			if (cb_setArMode_Z == null)
+				cb_setArMode_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetArMode_Z);
+			return cb_setArMode_Z;
+		}
+
+		static void n_SetArMode_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.SetArMode (p0);
+		}
+
+		public unsafe void SetArMode (bool p0)
+		{
+			if (id_setArMode_Z == IntPtr.Zero)
+				id_setArMode_Z = JNIEnv.GetMethodID (class_ref, "setArMode", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_setArMode_Z, __args);
+		}
+
+		static Delegate GetSetBackground_Ljava_lang_String_Handler ()
+		{
+			if (cb_setBackground_Ljava_lang_String_ == null)
+				cb_setBackground_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetBackground_Ljava_lang_String_);
+			return cb_setBackground_Ljava_lang_String_;
+		}
+
+		static void n_SetBackground_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetBackground (p0);
+		}
+
+		public unsafe void SetBackground (string p0)
+		{
+			if (id_setBackground_Ljava_lang_String_ == IntPtr.Zero)
+				id_setBackground_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBackground", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_setBackground_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate GetSetModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_Handler ()
+		{
+			if (cb_setModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_ == null)
+				cb_setModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_);
+			return cb_setModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_;
+		}
+
+		static void n_SetModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModelListener p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModelListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetModelListener (p0);
+		}
+
+		public unsafe void SetModelListener (global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModelListener p0)
+		{
+			if (id_setModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_ == IntPtr.Zero)
+				id_setModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_ = JNIEnv.GetMethodID (class_ref, "setModelListener", "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModelListener;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_setModelListener_Lcom_galvorio_featurelayer_sharedfeature_xrkit_sdk_IModelListener_, __args);
+		}
+
+		static Delegate GetSetPlaneVisible_ZHandler ()
+		{
+			if (cb_setPlaneVisible_Z == null)
+				cb_setPlaneVisible_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetPlaneVisible_Z);
+			return cb_setPlaneVisible_Z;
+		}
+
+		static void n_SetPlaneVisible_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.SetPlaneVisible (p0);
+		}
+
+		public unsafe void SetPlaneVisible (bool p0)
+		{
+			if (id_setPlaneVisible_Z == IntPtr.Zero)
+				id_setPlaneVisible_Z = JNIEnv.GetMethodID (class_ref, "setPlaneVisible", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_setPlaneVisible_Z, __args);
+		}
+
+		static Delegate GetGetAllLoadedModelsHandler ()
+		{
+			if (cb_getAllLoadedModels == null)
+				cb_getAllLoadedModels = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAllLoadedModels);
+			return cb_getAllLoadedModels;
+		}
+
+		static IntPtr n_GetAllLoadedModels (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JavaList<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel>.ToLocalJniHandle (__this.AllLoadedModels);
+		}
+
+		public unsafe global::System.Collections.Generic.IList<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel> AllLoadedModels {
+			get {
+				if (id_getAllLoadedModels == IntPtr.Zero)
+					id_getAllLoadedModels = JNIEnv.GetMethodID (class_ref, "getAllLoadedModels", "()Ljava/util/List;");
+				return global::Android.Runtime.JavaList<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getAllLoadedModels), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate GetGetSelectedModelHandler ()
+		{
+			if (cb_getSelectedModel == null)
+				cb_getSelectedModel = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSelectedModel);
+			return cb_getSelectedModel;
+		}
+
+		static IntPtr n_GetSelectedModel (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.SelectedModel);
+		}
+
+		public unsafe global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel SelectedModel {
+			get {
+				if (id_getSelectedModel == IntPtr.Zero)
+					id_getSelectedModel = JNIEnv.GetMethodID (class_ref, "getSelectedModel", "()Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel;");
+				return global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IModel> (JNIEnv.CallObjectMethod (Handle, id_getSelectedModel), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate GetGetViewHandler ()
+		{
+			if (cb_getView == null)
+				cb_getView = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetView);
+			return cb_getView;
+		}
+
+		static IntPtr n_GetView (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArSceneView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.View);
+		}
+
+		public unsafe global::Android.Views.View View {
+			get {
+				if (id_getView == IntPtr.Zero)
+					id_getView = JNIEnv.GetMethodID (class_ref, "getView", "()Landroid/view/View;");
+				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getView), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArSceneView", typeof (IArSceneViewInvoker));
+	}
 }
 
 namespace Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.Remoteloader {

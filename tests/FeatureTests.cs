@@ -36,13 +36,15 @@ namespace Galvorio.Torrelio.Xrkitsdk.Tests {
 		}
 
 		[Fact]
-		public void ReleasedFeatureRefusesCalls ()
+		public void ReleasedFeatureDestroysItsViewsAndRefusesCalls ()
 		{
 			var feature = XrKitFeatureFactory.CreateXrKitFeature (new Context ());
 			Assert.Equal ("IXrKitFeatureInvoker", feature.GetType ().Name);
+			feature.CreateArSceneView (new Context ());
 			var made = Device.Features.Last ();
 			XrKitFeatureFactory.ReleaseFeature (feature);
 			Assert.True (made.Released);
+			Assert.Equal (Lifecycle.Destroyed, made.SceneViews.Single ().State);
 			Assert.Throws<XrKitFatalException> (() => feature.SetFeatureEventListener (null));
 		}
 	}

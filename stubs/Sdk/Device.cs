@@ -4,7 +4,11 @@
 // the example and the tests read and change, playing the device's part.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Android.Runtime;
+using Android.Views;
+using Java.Interop;
+using Java.Util;
 
 namespace Xrkit.StandIn {
 
@@ -23,6 +27,14 @@ namespace Xrkit.StandIn {
 
 	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IXrKitFeature")]
 	interface IXrKitFeature {
+	}
+
+	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArSceneView")]
+	interface IArSceneView {
+	}
+
+	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel")]
+	interface IModel {
 	}
 
 	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/exceptions/XrkitUnavailableXrkitNotAvailableException")]
@@ -64,10 +76,21 @@ namespace Xrkit.StandIn {
 		/// </summary>
 		public object Listener { get; private set; }
 
+		public readonly List<SceneView> SceneViews = new List<SceneView> ();
+
 		void Check ()
 		{
 			if (Released)
 				throw new FeatureReleased ("the feature has been released");
+		}
+
+		[Register ("createArSceneView", "(Landroid/content/Context;)Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArSceneView;", "")]
+		SceneView CreateArSceneView (object context)
+		{
+			Check ();
+			var view = new SceneView ();
+			SceneViews.Add (view);
+			return view;
 		}
 
 		[Register ("setFeatureEventListener", "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/listener/IFeatureEventListener;)V", "")]
@@ -81,6 +104,122 @@ namespace Xrkit.StandIn {
 		{
 			Check ();
 			Released = true;
+			foreach (var view in SceneViews)
+				view.Destroy ();
 		}
+	}
+
+	/// <summary>
+	/// A view's lifecycle, as its last call left it.
+	/// </summary>
+	public enum Lifecycle {
+		Created,
+		Paused,
+		Resumed,
+		Destroyed,
+	}
+
+	public sealed class SceneView : IArSceneView {
+
+		/// <summary>
+		/// The code of onModelError for a URL that names no existing file.
+		/// </summary>
+		public const int LoadError = 1;
+
+		const string UrlSchemaStorage = "file://";
+		const string ModelSignature = "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel;)V";
+
+		public readonly View View = new View ();
+		public readonly List<Model> Models = new List<Model> ();
+		public Model Selected { get; private set; }
+		public object Listener { get; private set; }
+		public bool ArMode { get; private set; }
+		public bool PlaneVisible { get; private set; }
+		public string Background { get; private set; }
+		public Lifecycle State { get; private set; }
+
+		[Register ("getView", "()Landroid/view/View;", "")]
+		View GetView () => View;
+
+		[Register ("setArMode", "(Z)V", "")]
+		void SetArMode (bool on) => ArMode = on;
+
+		[Register ("setPlaneVisible", "(Z)V", "")]
+		void SetPlaneVisible (bool visible) => PlaneVisible = visible;
+
+		[Register ("setBackground", "(Ljava/lang/String;)V", "")]
+		void SetBackground (string background) => Background = background;
+
+		[Register ("pause", "()V", "")]
+		void Pause () => State = Lifecycle.Paused;
+
+		[Register ("resume", "()V", "")]
+		void Resume () => State = Lifecycle.Resumed;
+
+		[Register ("destroy", "()V", "")]
+		internal void Destroy ()
+		{
+			Models.Clear ();
+			Selected = null;
+			State = Lifecycle.Destroyed;
+		}
+
+		[Register ("setModelListener", "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModelListener;)V", "")]
+		void SetModelListener (object listener) => Listener = listener;
+
+		/// <summary>
+		/// A storage URL of an existing file loads a model, which is placed on an AR plane in AR mode
+		/// and then selected; any other URL is an error.
+		/// </summary>
+		[Register ("loadModel", "(Ljava/lang/String;Ljava/lang/Object;)V", "")]
+		void LoadModel (string url, object tag)
+		{
+			if (url == null || !url.StartsWith (UrlSchemaStorage) || !File.Exists (url.Substring (UrlSchemaStorage.Length))) {
+				Notify ("onModelError", "(ILjava/lang/String;)V", LoadError, "no model file at '" + url + "'");
+				return;
+			}
+			var model = new Model (url, tag);
+			Models.Add (model);
+			Notify ("onModelLoaded", ModelSignature, model);
+			if (ArMode)
+				Notify ("onModelPlacedOnArPlane", ModelSignature, model);
+			Selected = model;
+			Notify ("onModelSelected", ModelSignature, model);
+		}
+
+		[Register ("removeModel", "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel;)V", "")]
+		void RemoveModel (object model)
+		{
+			Models.Remove ((Model) model);
+			if (Selected == model)
+				Selected = null;
+		}
+
+		[Register ("getAllLoadedModels", "()Ljava/util/List;", "")]
+		ArrayList GetAllLoadedModels () => new ArrayList (Models);
+
+		[Register ("getSelectedModel", "()Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel;", "")]
+		Model GetSelectedModel () => Selected;
+
+		void Notify (string name, string signature, params object [] args)
+		{
+			if (Listener != null)
+				JavaVM.Call (Listener, name, signature, args);
+		}
+	}
+
+	public sealed class Model : IModel {
+
+		internal Model (string url, object tag)
+		{
+			Url = url;
+			Tag = tag;
+		}
+
+		public string Url { get; }
+		public object Tag { get; }
+
+		[Register ("getTag", "()Ljava/lang/Object;", "")]
+		object GetTag () => Tag;
 	}
 }
