@@ -147,8 +147,9 @@ namespace Java.Interop {
 
 		/// <summary>
 		/// The handle's managed peer when it is a <paramref name="type" />; else a new one: for an
-		/// interface, the invoker that its connector names; else the type that the type registrations
-		/// map the object's Java class to, or <paramref name="type" /> itself.
+		/// interface, the invoker that its connector names (where it names none, as Android's runtime
+		/// does, the interface's name and "Invoker"); else the type that the type registrations map the
+		/// object's Java class to, or <paramref name="type" /> itself.
 		/// </summary>
 		internal static IJavaObject GetObject (IntPtr handle, Type type)
 		{
@@ -158,7 +159,7 @@ namespace Java.Interop {
 				return peer;
 			var target = type;
 			if (type.IsInterface)
-				target = type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> (false).Connector, true);
+				target = type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> (false)?.Connector is { Length: > 0 } invoker ? invoker : type.FullName + "Invoker", true);
 			else if (ClassPath != null && TypeManager.GetJavaToManagedType (ClassName (Get (handle))) is Type mapped && type.IsAssignableFrom (mapped))
 				target = mapped;
 			return (IJavaObject) Activator.CreateInstance (target, All | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);

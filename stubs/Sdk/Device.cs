@@ -5,6 +5,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using Android.Graphics;
+using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Java.Interop;
@@ -31,6 +34,25 @@ namespace Xrkit.StandIn {
 
 	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArSceneView")]
 	interface IArSceneView {
+	}
+
+	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArFaceView")]
+	interface IArFaceView {
+	}
+
+	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArFaceView$ModelType")]
+	public enum ModelType {
+		UNIVERSAL,
+		QMOJI,
+		FACIAL_STICKER,
+	}
+
+	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArFaceView$SurfaceType")]
+	public enum SurfaceType {
+		PREVIEW,
+		METADATA,
+		VGA,
+		DEPTH,
 	}
 
 	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel")]
@@ -77,6 +99,7 @@ namespace Xrkit.StandIn {
 		public object Listener { get; private set; }
 
 		public readonly List<SceneView> SceneViews = new List<SceneView> ();
+		public readonly List<FaceView> FaceViews = new List<FaceView> ();
 
 		void Check ()
 		{
@@ -93,6 +116,15 @@ namespace Xrkit.StandIn {
 			return view;
 		}
 
+		[Register ("createArFaceView", "()Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArFaceView;", "")]
+		FaceView CreateArFaceView ()
+		{
+			Check ();
+			var view = new FaceView ();
+			FaceViews.Add (view);
+			return view;
+		}
+
 		[Register ("setFeatureEventListener", "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/listener/IFeatureEventListener;)V", "")]
 		void SetFeatureEventListener (object listener)
 		{
@@ -105,6 +137,8 @@ namespace Xrkit.StandIn {
 			Check ();
 			Released = true;
 			foreach (var view in SceneViews)
+				view.Destroy ();
+			foreach (var view in FaceViews)
 				view.Destroy ();
 		}
 	}
@@ -206,6 +240,107 @@ namespace Xrkit.StandIn {
 			if (Listener != null)
 				JavaVM.Call (Listener, name, signature, args);
 		}
+	}
+
+	/// <summary>
+	/// The face view's input, as its last setInputFrom… call left it.
+	/// </summary>
+	public enum Input {
+		None,
+		Internal,
+		External,
+	}
+
+	public sealed class FaceView : IArFaceView {
+
+		/// <summary>
+		/// The screenshot's size while no output surface is set.
+		/// </summary>
+		public const int DefaultWidth = 640, DefaultHeight = 480;
+
+		public readonly View View = new View ();
+		public string ModelUrl { get; private set; }
+		public ModelType? ModelType { get; private set; }
+		public Input Input { get; private set; }
+		public List<Surface> InputSurfaces { get; private set; }
+		public Surface OutputSurface { get; private set; }
+
+		/// <summary>
+		/// The three ints of setOutputSurface; the first two are the output's width and height.
+		/// </summary>
+		public int [] OutputValues { get; private set; }
+		public Lifecycle State { get; private set; }
+
+		[Register ("getView", "()Landroid/view/View;", "")]
+		View GetView () => View;
+
+		[Register ("loadModel", "(Ljava/lang/String;Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArFaceView$ModelType;)V", "")]
+		void LoadModel (string url, ModelType? type)
+		{
+			ModelUrl = url;
+			ModelType = type;
+		}
+
+		[Register ("removeModel", "()V", "")]
+		void RemoveModel ()
+		{
+			ModelUrl = null;
+			ModelType = null;
+		}
+
+		[Register ("setInputFromInternal", "()V", "")]
+		void SetInputFromInternal ()
+		{
+			Input = Input.Internal;
+			InputSurfaces = null;
+		}
+
+		/// <summary>
+		/// Makes one input surface for each surface type and hands both lists to the listener
+		/// through the handler.
+		/// </summary>
+		[Register ("setInputFromExternal", "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/listener/OnSurfaceReadyListener;Landroid/os/Handler;)V", "")]
+		void SetInputFromExternal (object listener, Handler handler)
+		{
+			var types = Enum.GetValues<SurfaceType> ();
+			Input = Input.External;
+			InputSurfaces = types.Select (type => new Surface ()).ToList ();
+			Action ready = () => JavaVM.Call (listener, "onSurfaceReady", "(Ljava/util/List;Ljava/util/List;)V",
+				new ArrayList (types.Cast<object> ()), new ArrayList (InputSurfaces));
+			if (handler != null)
+				handler.Post (ready);
+			else
+				ready ();
+		}
+
+		[Register ("setOutputSurface", "(Landroid/view/Surface;III)V", "")]
+		void SetOutputSurface (Surface surface, int width, int height, int third)
+		{
+			OutputSurface = surface;
+			OutputValues = new [] { width, height, third };
+		}
+
+		/// <summary>
+		/// With an input set, succeeds with a bitmap of the output's size; else fails.
+		/// </summary>
+		[Register ("takeScreenshot", "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/listener/TakeScreenshotListener;)V", "")]
+		void TakeScreenshot (object listener)
+		{
+			if (Input == Input.None)
+				JavaVM.Call (listener, "onFailure", "()V");
+			else
+				JavaVM.Call (listener, "onSuccess", "(Landroid/graphics/Bitmap;)V",
+					new Bitmap (OutputValues?[0] ?? DefaultWidth, OutputValues?[1] ?? DefaultHeight));
+		}
+
+		[Register ("pause", "()V", "")]
+		void Pause () => State = Lifecycle.Paused;
+
+		[Register ("resume", "()V", "")]
+		void Resume () => State = Lifecycle.Resumed;
+
+		[Register ("destroy", "()V", "")]
+		internal void Destroy () => State = Lifecycle.Destroyed;
 	}
 
 	public sealed class Model : IModel {
