@@ -27,6 +27,9 @@ Device.ServiceInstalled = true;
 IXrKitFeature feature = XrKitFeatureFactory.CreateXrKitFeature (context);
 Console.WriteLine ($"feature: {feature.GetType ().Name}");
 
+feature.SetFeatureEventListener (new EventPrinter ());
+Device.RaiseFeatureEvent (FeatureEventType.SERVICE_CONNECTED, "AR service", "the AR service is connected");
+
 IArSceneView scene = feature.CreateArSceneView (context);
 var sceneState = Device.Features [^1].SceneViews [^1];
 Console.WriteLine ($"scene view: {scene.GetType ().Name}, view: {scene.View.GetType ().Name}");
@@ -112,4 +115,9 @@ sealed class SurfacePrinter : Java.Lang.Object, IOnSurfaceReadyListener {
 sealed class ScreenshotPrinter : Java.Lang.Object, ITakeScreenshotListener {
 	public void OnFailure () => Console.WriteLine ("  screenshot failed");
 	public void OnSuccess (Bitmap p0) => Console.WriteLine ($"  screenshot: {p0.Width}x{p0.Height}");
+}
+
+sealed class EventPrinter : Java.Lang.Object, IFeatureEventListener {
+	public void OnFeatureEventCalled (FeatureEventListenerFeatureEventType p0, Java.Lang.Object p1, string p2)
+		=> Console.WriteLine ($"  feature event {p0}: {p1}, {p2}");
 }

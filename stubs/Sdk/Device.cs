@@ -26,6 +26,27 @@ namespace Xrkit.StandIn {
 		/// Every feature made, in order.
 		/// </summary>
 		public static readonly List<Feature> Features = new List<Feature> ();
+
+		/// <summary>
+		/// The device raises a feature event to the listener that each live feature set last.
+		/// </summary>
+		public static void RaiseFeatureEvent (FeatureEventType type, object value, string message)
+		{
+			foreach (var feature in Features.Where (f => !f.Released && f.Listener != null))
+				JavaVM.Call (feature.Listener, "onFeatureEventCalled",
+					"(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/listener/IFeatureEventListener$FeatureEventType;Ljava/lang/Object;Ljava/lang/String;)V",
+					type, value, message);
+		}
+	}
+
+	/// <summary>
+	/// The feature event types, the stand-in's own.
+	/// </summary>
+	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/listener/IFeatureEventListener$FeatureEventType")]
+	public enum FeatureEventType {
+		SERVICE_CONNECTED,
+		SERVICE_DISCONNECTED,
+		TRACKING_LOST,
 	}
 
 	[Register ("com/galvorio/featurelayer/sharedfeature/xrkit/sdk/IXrKitFeature")]
