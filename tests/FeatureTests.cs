@@ -1,5 +1,8 @@
+using System;
 using System.Linq;
 using Android.Content;
+using Android.Runtime;
+using Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk;
 using Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.Exceptions;
 using Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.Remoteloader;
 using Xrkit.StandIn;
@@ -46,6 +49,13 @@ namespace Galvorio.Torrelio.Xrkitsdk.Tests {
 			Assert.True (made.Released);
 			Assert.Equal (Lifecycle.Destroyed, made.SceneViews.Single ().State);
 			Assert.Throws<XrKitFatalException> (() => feature.SetFeatureEventListener (null));
+		}
+
+		[Fact]
+		public void AHandleOfAnotherJavaTypeIsNotWrapped ()
+		{
+			var feature = XrKitFeatureFactory.CreateXrKitFeature (new Context ());
+			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IArSceneView> (feature.Handle, JniHandleOwnership.DoNotTransfer));
 		}
 	}
 }

@@ -160,9 +160,15 @@ namespace Java.Interop {
 			var target = type;
 			if (type.IsInterface)
 				target = type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> (false)?.Connector is { Length: > 0 } invoker ? invoker : type.FullName + "Invoker", true);
-			else if (ClassPath != null && TypeManager.GetJavaToManagedType (ClassName (Get (handle))) is Type mapped && type.IsAssignableFrom (mapped))
+			else if (MappedType (Get (handle)) is Type mapped && type.IsAssignableFrom (mapped))
 				target = mapped;
 			return (IJavaObject) Activator.CreateInstance (target, All | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+		}
+
+		static Type MappedType (object value)
+		{
+			_ = ClassPath;
+			return TypeManager.GetJavaToManagedType (ClassName (value));
 		}
 
 		internal static object Invoke (object target, Type type, string name, string signature, object [] args)
