@@ -47,7 +47,7 @@ namespace Java.Lang {
 
 		public override string ToString ()
 		{
-			var java = Handle == IntPtr.Zero ? null : JavaVM.Get (Handle);
+			var java = JavaVM.Get (Handle);
 			return java == null || java == this ? base.ToString () : java.ToString ();
 		}
 	}

@@ -182,7 +182,7 @@ namespace Java.Interop {
 					return Enum.IsDefined (type, args [0]) ? Enum.Parse (type, (string) args [0])
 						: throw new IllegalArgumentException ("No enum constant " + type.Name + "." + args [0]);
 				var method = type.GetMethods (All).FirstOrDefault (m => m.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r && r.Name == name && r.Signature == signature)
-					?? throw new MissingMethodException (ClassName (target ?? type), name + signature);
+					?? throw new MissingMethodException (type.FullName, name + signature);
 				return method.Invoke (target, BindingFlags.DoNotWrapExceptions, null, args, null);
 			} catch (global::System.Exception e) when (e is not IJavaObject && e.GetType ().IsDefined (typeof (RegisterAttribute), false)) {
 				throw (global::System.Exception) GetObject (ToHandle (e), typeof (Java.Lang.Throwable));

@@ -157,9 +157,7 @@ namespace Xrkit.StandIn {
 		{
 			Check ();
 			Released = true;
-			foreach (var view in SceneViews)
-				view.Destroy ();
-			foreach (var view in FaceViews)
+			foreach (var view in SceneViews.Concat<ArView> (FaceViews))
 				view.Destroy ();
 		}
 	}
@@ -174,7 +172,28 @@ namespace Xrkit.StandIn {
 		Destroyed,
 	}
 
-	public sealed class SceneView : IArSceneView {
+	/// <summary>
+	/// What the scene and face views share: the view's one View and its lifecycle.
+	/// </summary>
+	public abstract class ArView {
+
+		public readonly View View = new View ();
+		public Lifecycle State { get; private set; }
+
+		[Register ("getView", "()Landroid/view/View;", "")]
+		internal View GetView () => View;
+
+		[Register ("pause", "()V", "")]
+		internal void Pause () => State = Lifecycle.Paused;
+
+		[Register ("resume", "()V", "")]
+		internal void Resume () => State = Lifecycle.Resumed;
+
+		[Register ("destroy", "()V", "")]
+		internal virtual void Destroy () => State = Lifecycle.Destroyed;
+	}
+
+	public sealed class SceneView : ArView, IArSceneView {
 
 		/// <summary>
 		/// The code of onModelError for a URL that names no existing file.
@@ -184,17 +203,12 @@ namespace Xrkit.StandIn {
 		const string UrlSchemaStorage = "file://";
 		const string ModelSignature = "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModel;)V";
 
-		public readonly View View = new View ();
 		public readonly List<Model> Models = new List<Model> ();
 		public Model Selected { get; private set; }
 		public object Listener { get; private set; }
 		public bool ArMode { get; private set; }
 		public bool PlaneVisible { get; private set; }
 		public string Background { get; private set; }
-		public Lifecycle State { get; private set; }
-
-		[Register ("getView", "()Landroid/view/View;", "")]
-		View GetView () => View;
 
 		[Register ("setArMode", "(Z)V", "")]
 		void SetArMode (bool on) => ArMode = on;
@@ -205,18 +219,11 @@ namespace Xrkit.StandIn {
 		[Register ("setBackground", "(Ljava/lang/String;)V", "")]
 		void SetBackground (string background) => Background = background;
 
-		[Register ("pause", "()V", "")]
-		void Pause () => State = Lifecycle.Paused;
-
-		[Register ("resume", "()V", "")]
-		void Resume () => State = Lifecycle.Resumed;
-
-		[Register ("destroy", "()V", "")]
-		internal void Destroy ()
+		internal override void Destroy ()
 		{
 			Models.Clear ();
 			Selected = null;
-			State = Lifecycle.Destroyed;
+			base.Destroy ();
 		}
 
 		[Register ("setModelListener", "(Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IModelListener;)V", "")]
@@ -272,14 +279,13 @@ namespace Xrkit.StandIn {
 		External,
 	}
 
-	public sealed class FaceView : IArFaceView {
+	public sealed class FaceView : ArView, IArFaceView {
 
 		/// <summary>
 		/// The screenshot's size while no output surface is set.
 		/// </summary>
 		public const int DefaultWidth = 640, DefaultHeight = 480;
 
-		public readonly View View = new View ();
 		public string ModelUrl { get; private set; }
 		public ModelType? ModelType { get; private set; }
 		public Input Input { get; private set; }
@@ -290,10 +296,6 @@ namespace Xrkit.StandIn {
 		/// The three ints of setOutputSurface; the first two are the output's width and height.
 		/// </summary>
 		public int [] OutputValues { get; private set; }
-		public Lifecycle State { get; private set; }
-
-		[Register ("getView", "()Landroid/view/View;", "")]
-		View GetView () => View;
 
 		[Register ("loadModel", "(Ljava/lang/String;Lcom/galvorio/featurelayer/sharedfeature/xrkit/sdk/IArFaceView$ModelType;)V", "")]
 		void LoadModel (string url, ModelType? type)
@@ -353,15 +355,6 @@ namespace Xrkit.StandIn {
 				JavaVM.Call (listener, "onSuccess", "(Landroid/graphics/Bitmap;)V",
 					new Bitmap (OutputValues?[0] ?? DefaultWidth, OutputValues?[1] ?? DefaultHeight));
 		}
-
-		[Register ("pause", "()V", "")]
-		void Pause () => State = Lifecycle.Paused;
-
-		[Register ("resume", "()V", "")]
-		void Resume () => State = Lifecycle.Resumed;
-
-		[Register ("destroy", "()V", "")]
-		internal void Destroy () => State = Lifecycle.Destroyed;
 	}
 
 	public sealed class Model : IModel {
