@@ -9,8 +9,9 @@ namespace Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk {
 	public partial interface IArFaceView : global::Android.Runtime.IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.featurelayer.sharedfeature.xrkit.sdk']/interface[@name='IArFaceView']/method[@name='getView' and count(parameter)=0]"
-		[Register ("getView", "()Landroid/view/View;", "GetGetViewHandler:Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArFaceViewInvoker, Galvorio.Torrelio.Xrkitsdk")]
-		global::Android.Views.View View {get;}
+		global::Android.Views.View View {
+			[Register ("getView", "()Landroid/view/View;", "GetGetViewHandler:Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArFaceViewInvoker, Galvorio.Torrelio.Xrkitsdk")] get;
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.featurelayer.sharedfeature.xrkit.sdk']/interface[@name='IArFaceView']/method[@name='destroy' and count(parameter)=0]"
 		[Register ("destroy", "()V", "GetDestroyHandler:Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.IArFaceViewInvoker, Galvorio.Torrelio.Xrkitsdk")]

@@ -7,6 +7,7 @@ using Android.Views;
 using Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk;
 using Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.Listener;
 using Galvorio.Featurelayer.Sharedfeature.Xrkit.Sdk.Remoteloader;
+using Java.Interop;
 using Xrkit.StandIn;
 using Xunit;
 
@@ -26,6 +27,19 @@ namespace Galvorio.Torrelio.Xrkitsdk.Tests {
 
 			public void OnFailure () => Results.Add ("failure");
 			public void OnSuccess (Bitmap p0) => Results.Add ($"{p0.Width}x{p0.Height}");
+		}
+
+		sealed class AppFaceView : Java.Lang.Object, IArFaceView {
+			public View View { get; } = new View ();
+			public void Destroy () {}
+			public void LoadModel (string p0, ArFaceViewModelType p1) {}
+			public void Pause () {}
+			public void RemoveModel () {}
+			public void Resume () {}
+			public void SetInputFromExternal (IOnSurfaceReadyListener p0, Handler p1) {}
+			public void SetInputFromInternal () {}
+			public void SetOutputSurface (Surface p0, int p1, int p2, int p3) {}
+			public void TakeScreenshot (ITakeScreenshotListener p0) {}
 		}
 
 		static IArFaceView NewFace (out FaceView made)
@@ -53,6 +67,13 @@ namespace Galvorio.Torrelio.Xrkitsdk.Tests {
 			Assert.Equal (Lifecycle.Resumed, made.State);
 			face.Destroy ();
 			Assert.Equal (Lifecycle.Destroyed, made.State);
+		}
+
+		[Fact]
+		public void JavaReachesTheViewOfAnAppsFaceView ()
+		{
+			var face = new AppFaceView ();
+			Assert.Same (face.View, JavaVM.Call (face, "getView", "()Landroid/view/View;"));
 		}
 
 		[Fact]
